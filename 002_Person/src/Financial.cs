@@ -1,0 +1,13 @@
+namespace Person
+{
+    /// <summary>
+    /// This has no members; the constructor does nothing.
+    /// </summary>
+    public class Financial
+    {
+        public Financial() 
+        {
+        
+        }
+    }
+}
