@@ -52,11 +52,11 @@ namespace DonorManagement
                 }
                 if (frequenci.IsChecked == true)
                 {
-                    donor1.freq = Frequenci.TEMPORAL;
+                    donor1.freq = Frequenci.disposable;
                 }
                 else
                 {
-                    donor1.freq = Frequenci.PERMANENT;
+                    donor1.freq = Frequenci.monthly;
                    
                 }
                 // When the box is disabled, DatePay keeps whatever value the Donor was constructed
@@ -124,11 +124,11 @@ namespace DonorManagement
                 }
                 if (frequenci.IsChecked == true)
                 {
-                    donor1.freq = Frequenci.TEMPORAL;
+                    donor1.freq = Frequenci.disposable;
                 }
                 else
                 {
-                    donor1.freq = Frequenci.PERMANENT;
+                    donor1.freq = Frequenci.monthly;
 
                 }
                 if (datePayBox.IsEnabled)
