@@ -40,6 +40,14 @@ namespace PersonTests
         }
 
         [Fact]
+        public void SumAllDonationOfMonthlyDonationMultipliesByCountedMonths()
+        {
+            Donor donor = new Donor();
+            donor.SumMonthDonation(DateTime.Today.AddMonths(-5));
+            Assert.Equal(500, donor.SumAllDonation(100, Frequenci.monthly));
+        }
+
+        [Fact]
         public void EachNewDonorGetsAHigherId()
         {
             Donor first = new Donor();

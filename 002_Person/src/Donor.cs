@@ -72,7 +72,7 @@ namespace Person
                 if(currentMonth != startMonth) 
                 {
                     monthOfDonation = currentMonth - startMonth;
-                    return monthOfDonation;
+                    return sumMonthDonatin = monthOfDonation;
                 }
                 else
                     throw new Exception("This is a new Donation!!");
@@ -85,16 +85,16 @@ namespace Person
             {
                 // Start March 2022 and today January 2024 give 2×12 + (1−3) = 22.
                 monthOfDonation += currentMonth - startMonth;
-                return monthOfDonation;
+                return sumMonthDonatin = monthOfDonation;
             }
             else if (currentMonth >= startMonth)
             {
                 // Start February 2023 and today May 2024 give 12 − (2−5) = 15.
                 monthOfDonation -= startMonth - currentMonth;
-                return monthOfDonation;
+                return sumMonthDonatin = monthOfDonation;
             }
 
-            return monthOfDonation;
+            return sumMonthDonatin = monthOfDonation;
         }
 
       //this method compare the years not the months.
