@@ -12,14 +12,14 @@ namespace DonorManagement
         public MainWindow()
         {
             InitializeComponent();
-           
+            AddDonorDialog = new AddDonor();
         }
 
         /// <summary>
         /// One dialog instance for the window's lifetime, so its donors list builds up across
         /// openings.
         /// </summary>
-        public AddDonor AddDonorDialog= new AddDonor();
+        public AddDonor AddDonorDialog;
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {

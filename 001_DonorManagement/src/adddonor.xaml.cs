@@ -139,6 +139,7 @@ namespace DonorManagement
                 // Back also saves the form currently shown as one more donor, using the same
                 // checks as Add.
                 donors.Add(donor1);
+                Clear();
                 // Reached only on success, so a parse error leaves the dialog open.
                 DialogResult = true;
             }
@@ -155,6 +156,15 @@ namespace DonorManagement
 
             }
 
+        }
+
+        /// <summary>
+        /// Hides instead of closing, so MainWindow can show the same dialog again.
+        /// </summary>
+        private void WindowClosing(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            e.Cancel = true;
+            Hide();
         }
     }
 }
