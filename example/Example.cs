@@ -1,4 +1,4 @@
-#:project ../002_Person/Person.csproj
+#:project ../Person/Person.csproj
 using System;
 using Person;
 
