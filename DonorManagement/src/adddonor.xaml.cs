@@ -50,7 +50,7 @@ namespace DonorManagement
                 {
                     throw new ArgumentNullException("אנא הזן את סכום התרומה");
                 }
-                if (frequenci.IsChecked == true)
+                if (oneTime.IsChecked == true)
                 {
                     donor1.freq = Frequenci.disposable;
                 }
@@ -98,7 +98,7 @@ namespace DonorManagement
             adress.Text = "";
             telefon.Text = "";
             sum.Text = "";
-            frequenci.IsChecked = true;
+            oneTime.IsChecked = true;
             datePayBox.Text = "";
             donor1 = new Donor();
             idNumber.Content= donor1.Id;
@@ -122,7 +122,7 @@ namespace DonorManagement
                 {
                     throw new ArgumentNullException("אנא הזן את סכום התרומה");
                 }
-                if (frequenci.IsChecked == true)
+                if (oneTime.IsChecked == true)
                 {
                     donor1.freq = Frequenci.disposable;
                 }
