@@ -21,7 +21,7 @@ namespace DonorManagement
         /// </summary>
         public AddDonor AddDonorDialog;
 
-        private void Button_Click(object sender, RoutedEventArgs e)
+        private void AddDonorClick(object sender, RoutedEventArgs e)
         {
        
             AddDonorDialog.ShowDialog();
